@@ -44,5 +44,18 @@ namespace Rectifier
             };
         #endregion
 
+        /// <summary>
+        /// DNP3 CRC of the first length bytes of block, worked out with crcLookUpTable and
+        /// complemented. The low byte goes to msgCRC[0] and the high byte to msgCRC[1].
+        /// </summary>
+        private void get_DNPCRC(byte[] block, int length)
+        {
+            int crc = 0;
+            for (int j = 0; j < length; j++)
+                crc = (crc >> 8) ^ crcLookUpTable[(crc ^ block[j]) & 0xFF];
+            crc = ~crc & 0xFFFF;
+            msgCRC[0] = crc & 0xFF;
+            msgCRC[1] = crc >> 8;
+        }
     }
 }

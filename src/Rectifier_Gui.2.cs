@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Media;
-using Microsoft.VisualBasic.PowerPacks;
 using ASMESLIB;
 
 namespace Rectifier

@@ -561,6 +561,19 @@ namespace Rectifier
         }
 
         /// <summary>
+        /// Stages the write that asks the unit to present event record hist: register 16, or the
+        /// event control arc under SNMP. The next tick sends it.
+        /// </summary>
+        private void history()
+        {
+            kontrol = 1;
+            verust = (byte)(hist / 256);
+            veralt = (byte)(hist - verust * 256);
+            message[3] = 16;
+            snmpoid = "1.3.6.1.4.1.6347.1.1.19.0";
+        }
+
+        /// <summary>
         /// slave_id kutusundaki bilgiyi bayt cinsine çevirip address e atıyor.
         /// listview1 de sütun başlıklarını seçili dile göre ayarlıyor.
         /// </summary>
@@ -963,6 +976,34 @@ namespace Rectifier
                 inputmcboff.Visible = true;
                 inputmcbon.Visible = false;
             }
+        }
+
+        /// <summary>
+        /// The text of one function bit of a dry-contact mask, in the language dil, with a separator
+        /// after it. The bits follow the alarm word that hata() decodes: 0 battery breaker, 1 load
+        /// breaker, 4 to 16 the yellow lamps under their captions, 17 and 18 the green lamps, 19 to
+        /// 22 Led4 down to Led1 and 23 the input breaker. A bit with no function gives "".
+        /// </summary>
+        private string dry_contact(int bit)
+        {
+            TextBox[] lambalar = { textBox21, textBox22, textBox23, textBox24, textBox25, textBox26, textBox27,
+                                   textBox28, textBox29, textBox30, textBox31, textBox32, textBox33 };
+            string[] yazilar = { "Battery MCB", "Load MCB", "System OK", "Rectifier On", "Earth Leakage (+)",
+                                 "Earth Leakage (-)", "SCR Fuse Tripped", "Boost Inhibit", "Line MCB" };
+            if (dil == 2)
+                yazilar = new string[] { "Akü MCB", "Yük MCB", "Sistem Normal", "Redresör Açık", "Toprak Kaçağı (+)",
+                                         "Toprak Kaçağı (-)", "SCR Sigortası Attı", "Hızlı Şarj Engeli", "Şebeke MCB" };
+            else if (dil == 3)
+                yazilar = new string[] { "АВ батареи", "АВ нагрузки", "Система в норме", "Выпрямитель вкл", "Утечка на землю (+)",
+                                         "Утечка на землю (-)", "Предохранитель SCR", "Запрет ускор. заряда", "Вводной АВ" };
+
+            if (bit >= 4 && bit <= 16)
+                return lambalar[bit - 4].Text + ", ";
+            if (bit == 0 || bit == 1)
+                return yazilar[bit] + ", ";
+            if (bit >= 17 && bit <= 23)
+                return yazilar[bit - 15] + ", ";
+            return "";
         }
     }
 }

@@ -1,5 +1,4 @@
 using HIK.ASMES.IstemciTarafi;
-using Microsoft.VisualBasic.PowerPacks;
 using System;
 using System.ComponentModel;
 using System.Drawing;

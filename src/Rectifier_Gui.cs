@@ -8,10 +8,218 @@ namespace Rectifier
     using System.Text;
     using System.Threading;
     using System.Windows.Forms;
-    using Microsoft.VisualBasic.PowerPacks;
 
     public partial class Rectifier_Gui : Form
     {
+        #region Degiskenler
+
+        // Modbus: the 86 registers of the last function-3 reply, and register 33 as a signed value.
+        int[] Data_Buffer = new int[86];
+        int Battery_Current;
+        byte[] message = new byte[8];
+        byte[] message2 = new byte[13];
+        byte[] CR = new byte[2];
+
+        // DNP3: the frame sent, its data block, the reply and its blocks, and the decoded words.
+        byte[] buffersend = new byte[27];
+        byte[] buffercom = new byte[15];
+        int bufferlength;
+        byte[] data = new byte[0];
+        byte[] data1 = new byte[10];
+        byte[] data2 = new byte[18], data3 = new byte[18], data4 = new byte[18], data5 = new byte[18];
+        byte[] data6 = new byte[18], data7 = new byte[18], data8 = new byte[18];
+        int[] msgCRC = new int[2];
+        int[] gelen = new int[136];
+        int[] gelen1;
+        int bytes, dnpcrccon, sayici1, sayici2, sayici3;
+
+        // SNMP: the socket, the request being built and the last reply.
+        UdpClient client;
+        string community = "public";
+        string request = "get";
+        string snmpoid = "";
+        string[] mibvals;
+        byte[] mib = new byte[20];
+        byte[] packet = new byte[256];
+        byte[] snmpdata = new byte[0];
+        int snmplen, miblen, orgmiblen, pos, cnt, i, temp, setcontrol, snmpsira, batterysira;
+        int veri, ver, veri_sayisi;
+
+        // The staged write and the transport.
+        int kontrol, hab, okundu, sayi;
+        byte address, verust, veralt, verust1, veralt1, verust2, veralt2;
+        HIK.ASMES.IstemciTarafi.ASMESIstemcisi istemci;
+        string nick;
+        bool giden;
+
+        // The event log: the record asked for next, the one presented, and the records read.
+        bool event_read;
+        int hist = 1;
+        int sayac, event_num, Total_event_number, degisken;
+        string event_number, event_code, event_value, event_day, event_month, event_hour, event_minute;
+        string event_memory, Total_event_hafiza;
+        string[] event_code2 = new string[2001], event_day2 = new string[2001], event_month2 = new string[2001];
+        string[] event_hour2 = new string[2001], event_minute2 = new string[2001];
+
+        // What the screen shows.
+        int[] Relay_data = new int[8];
+        string[] Relay_texts = new string[8];
+        int relay_say, rec_on_off, led, kon, a, b, c;
+        double sAsD;
+        float vlowbat, vbatend;
+        string a1, b1, c1, gun, ay, yil, saat, dakika;
+        string yazi = "";
+        string[] ayir;
+        int dil = 1;
+        bool ilk = true;
+        Microsoft.Win32.RegistryKey register2;
+
+        #endregion
+
+        public Rectifier_Gui()
+        {
+            InitializeComponent();
+            dataGridView2.Rows.Add("L1");
+            dataGridView2.Rows.Add("L2");
+            dataGridView2.Rows.Add("L3");
+            dataGridView3.Rows.Add("Output");
+            dataGridView4.Rows.Add("Battery");
+            comboBox1.SelectedIndex = 0;
+
+            // The language chosen last time, stored by INGILIZCE, TURKCE and RUSCA; English the first time.
+            using (Microsoft.Win32.RegistryKey okukey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Dil\\Dil"))
+            {
+                if (okukey != null)
+                    dil = System.Convert.ToInt32(okukey.GetValue("Dil", 1));
+            }
+            if (dil == 2)
+                TURKCE();
+            else if (dil == 3)
+                RUSCA();
+            else
+                INGILIZCE();
+        }
+
+        /// <summary>
+        /// Opens the transport chosen in comboBox1 (hab 1 Modbus RTU serial, 2 Modbus network, 3
+        /// DNP3 network, 4 DNP3 serial, 5 SNMP) on the port or address typed in comport, then starts
+        /// polling.
+        /// </summary>
+        private void baglan_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                hab = comboBox1.SelectedIndex + 1;
+                if (hab == 1 || hab == 4)
+                {
+                    serialPort1.PortName = comport.Text;
+                    serialPort1.Open();
+                }
+                else if (hab == 2 || hab == 3)
+                {
+                    Istemci = new HIK.ASMES.IstemciTarafi.ASMESIstemcisi(comport.Text);
+                    Istemci.MesajAlindi += istemci_MesajAlindi;
+                    Istemci.Baglan();
+                }
+                else
+                {
+                    client = new UdpClient();
+                }
+                ayarla();
+                timer1.Enabled = true;
+                timer2.Enabled = hab == 1 || hab == 2;
+                baglan.Enabled = false;
+            }
+            catch (Exception yazdir)
+            {
+                MessageBox.Show(yazdir.Message);
+            }
+        }
+
+        /// <summary>
+        /// Replies that come through the network client, handed on as fonk does for the serial line.
+        /// </summary>
+        private void istemci_MesajAlindi(object sender, ASMESLIB.MesajAlindiEventArgs e)
+        {
+            if (hab == 2)
+            {
+                crckon(e.Mesaj);
+            }
+            else
+            {
+                bytes = e.Mesaj.Length;
+                data = e.Mesaj;
+                Invoke(new EventHandler(oku));
+            }
+        }
+
+        /// <summary>
+        /// Writes the frame just built, bufferlength bytes, to the serial port: buffersend under DNP3
+        /// (hab 4), message2 for the two-register write and message otherwise.
+        /// </summary>
+        private void gonder()
+        {
+            if (hab == 4)
+                serialPort1.Write(buffersend, 0, bufferlength);
+            else if (kontrol == 2)
+                serialPort1.Write(message2, 0, bufferlength);
+            else
+                serialPort1.Write(message, 0, bufferlength);
+        }
+
+        /// <summary>
+        /// Modbus RTU CRC-16 (0xA001 reflected, start 0xFFFF) over all but the last two bytes of
+        /// frame. The low byte goes to CR[0] and the high byte to CR[1].
+        /// </summary>
+        private void crc_hesap(byte[] frame, ref byte[] CR)
+        {
+            int crc = 0xFFFF;
+            for (int j = 0; j < frame.Length - 2; j++)
+            {
+                crc ^= frame[j];
+                for (int k = 0; k < 8; k++)
+                {
+                    if ((crc & 1) == 1)
+                        crc = (crc >> 1) ^ 0xA001;
+                    else
+                        crc >>= 1;
+                }
+            }
+            CR[0] = (byte)(crc & 0xFF);
+            CR[1] = (byte)(crc >> 8);
+        }
+
+        /// <summary>
+        /// Takes in a Modbus RTU reply. A function-3 reply fills Data_Buffer, high byte first, and
+        /// Battery_Current (register 33, signed); the echo of a function-6 write sets okundu and
+        /// clears kontrol; a function-16 reply clears kontrol. A frame whose CRC does not match
+        /// changes nothing.
+        /// </summary>
+        private void crckon(byte[] frame)
+        {
+            byte[] crc = new byte[2];
+            if (frame.Length < 5)
+                return;
+            crc_hesap(frame, ref crc);
+            if (crc[0] != frame[frame.Length - 2] || crc[1] != frame[frame.Length - 1])
+                return;
+            if (frame[1] == 3)
+            {
+                for (int j = 0; j < frame[2] / 2; j++)
+                    Data_Buffer[j] = frame[3 + 2 * j] * 256 + frame[4 + 2 * j];
+                Battery_Current = (short)Data_Buffer[33];
+            }
+            else if (frame[1] == 6)
+            {
+                okundu = 1;
+                kontrol = 0;
+            }
+            else if (frame[1] == 16)
+            {
+                kontrol = 0;
+            }
+        }
+
         private void SendMessage()
         {
             // comport.Text must hold an IP address, and Parse throws otherwise. 161 is the
