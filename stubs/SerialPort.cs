@@ -12,7 +12,7 @@ using System.Threading;
 
 namespace Rectifier
 {
-    public class SerialPort : Component
+    internal class SerialPort : Component
     {
         private readonly object kilit = new object();
         private readonly List<byte> tampon = new List<byte>();

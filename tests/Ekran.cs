@@ -51,6 +51,31 @@ sealed class Ekran : IDisposable
         }
     }
 
+    /// <summary>Connects as a user does: transport hab (1 to 5), port or address, slave id.</summary>
+    public void Baglan(int hab, string port, string kimlik = "1")
+    {
+        Bul<ComboBox>("comboBox1").SelectedIndex = hab - 1;
+        Yaz("comport", port);
+        Yaz("slave_id", kimlik);
+        Tikla("baglan");
+    }
+
+    public bool Gorunur(string ad)
+    {
+        return Bul<Control>(ad).Visible;
+    }
+
+    /// <summary>The colour of a lamp's picture.</summary>
+    public int Renk(string ad)
+    {
+        return ((System.Drawing.Bitmap)Bul<PictureBox>(ad).Image).GetPixel(5, 5).ToArgb();
+    }
+
+    public string Hucre(string tablo, int satir, int sutun)
+    {
+        return Convert.ToString(Bul<DataGridView>(tablo).Rows[satir].Cells[sutun].Value);
+    }
+
     public T Bul<T>(string ad) where T : Control
     {
         return (T)Form.Controls.Find(ad, true).Single();
