@@ -154,7 +154,8 @@ namespace Rectifier
 
         /// <summary>
         /// Each tick sends at most one frame. kontrol picks the kind (0 polls a read, 1 sends the
-        /// staged single write, 2 sends the two-register write) and hab picks the transport (1 and
+        /// staged single write, 2 sends the two-register write, or the DNP link reset under hab 3
+        /// and 4) and hab picks the transport (1 and
         /// 4 go through gonder(), 2 and 3 through Istemci, 5 through SNMP). The click handlers only
         /// stage values, so nothing reaches the device until the next tick.
         /// </summary>
@@ -350,7 +351,7 @@ namespace Rectifier
                     SendMessage();
                 }
             }
-            else if (kontrol == 1)
+            else if (kontrol == 1 || hab == 3 || hab == 4)
             {
                 if (hab == 1)
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Threading.Tasks;
 
 /// <summary>
 /// A serial line: socat's pair of pseudo-terminals. The form takes Uc1; the rectifier stand-in or
@@ -30,6 +31,21 @@ sealed class Hat : IDisposable
         Redresor.Cihaz cihaz = Redresor.Cihaz.Oku(Ornek);
         cihaz.SeriBaslat(Uc2);
         return cihaz;
+    }
+
+    /// <summary>The next n bytes the form sends on the line, read while the window runs.</summary>
+    public static byte[] Oku(Ekran ekran, FileStream uc, int n)
+    {
+        byte[] cerceve = new byte[n];
+        int okunan = 0;
+        while (okunan < n)
+        {
+            Task<int> okuma = uc.ReadAsync(cerceve, okunan, n - okunan);
+            if (!ekran.Bekle(() => okuma.IsCompleted))
+                throw new TimeoutException(okunan + " of " + n + " bytes");
+            okunan += okuma.Result;
+        }
+        return cerceve;
     }
 
     public void Dispose()

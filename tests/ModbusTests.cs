@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
 using Xunit;
 
 public class ModbusTests
@@ -98,10 +97,10 @@ public class ModbusTests
         {
             ekran.Baglan(1, hat.Uc1);
             Redresor.Cihaz dogru = Redresor.Cihaz.Oku(Hat.Ornek);
-            byte[] yazma = Oku(ekran, birim);
+            byte[] yazma = Hat.Oku(ekran, birim, 8);
             Assert.Equal(new byte[] { 1, 6, 0, 16, 0, 0, 0x88, 0x0F }, yazma);
             birim.Write(dogru.Cevapla(yazma), 0, 8);
-            byte[] sorgu = Oku(ekran, birim);
+            byte[] sorgu = Hat.Oku(ekran, birim, 8);
             Assert.Equal(new byte[] { 1, 3, 0, 0, 0, 86, 0xC5, 0xF4 }, sorgu);
 
             byte[] cevap = dogru.Cevapla(sorgu);
@@ -114,14 +113,5 @@ public class ModbusTests
             Assert.True(ekran.Bekle(() => ekran.Yazi("vfloat") == "54.5"));
             Assert.Equal("-12.5", ekran.Hucre("dataGridView4", 0, 2));
         }
-    }
-
-    /// <summary>The next 8-byte frame the form sends, read while the window runs.</summary>
-    private static byte[] Oku(Ekran ekran, FileStream birim)
-    {
-        byte[] cerceve = new byte[8];
-        Task<int> okuma = birim.ReadAsync(cerceve, 0, 8);
-        Assert.True(ekran.Bekle(() => okuma.IsCompleted) && okuma.Result == 8);
-        return cerceve;
     }
 }
