@@ -295,6 +295,7 @@ namespace Redresor
         public void TcpBaslat(int portNo)
         {
             TcpListener dinleyici = new TcpListener(IPAddress.Loopback, portNo);
+            dinleyici.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             dinleyici.Start();
             acik.Add(new Kapatici(dinleyici.Stop));
             new Thread(() =>
