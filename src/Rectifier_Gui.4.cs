@@ -328,7 +328,11 @@ namespace Rectifier
                 }
                 else if (hab == 5)
                 {
-                    if (ver == 43)
+                    // One block of ten points a tick, from 0, 10, 20, 30 and 41 as veri steps: 86
+                    // points in one get would not fit the one-byte lengths.
+                    ver = (veri - 1) * 10;
+                    veri_sayisi = 10;
+                    if (ver == 40)
                     {
                         ver = 41;
                         veri_sayisi = 10;

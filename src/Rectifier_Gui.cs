@@ -456,7 +456,7 @@ namespace Rectifier
         {
             if (kontrol == 1)
             {
-                if (snmpdata.Length > 44 && snmpdata[0] == 48)
+                if (snmpdata.Length > 42 && snmpdata[0] == 48)
                 {
                     // A set is treated as acknowledged only if the reply echoes the written value
                     // or returns a NULL. setcontrol is cleared either way, and okundu is set only
