@@ -150,8 +150,9 @@ namespace Rectifier
 
                 txt_total_event.Text = Data_Buffer[50].ToString();
                 Total_event_number = Data_Buffer[50];
-                // The progress bar's maximum follows the device's total event count on every tick.
-                eventBar1.Maximum = (int)Data_Buffer[50];
+                // The progress bar's maximum follows the device's total event count on every tick,
+                // plus one: the last record sets Value to total + 1, as in oku and okusnmp.
+                eventBar1.Maximum = (int)Data_Buffer[50] + 1;
 
                 event_number = Data_Buffer[51].ToString();
                 // event_num is the number of the record the device is presenting now. The log loop
@@ -302,7 +303,7 @@ namespace Rectifier
 
         /// <summary>
         /// Builds a list item whose text describes event_code in the language selected by dil: 1
-        /// English, 2 Turkish, 3 Russian.
+        /// English, 2 Turkish, 3 Russian, and adds it to the newest-event list, listView2.
         /// </summary>
         private void liste2()
         {
@@ -703,6 +704,7 @@ namespace Rectifier
 
             // Every event item gets image 2, whatever its code or language.
             item1.ImageIndex = 2;
+            listView2.Items.Add(item1);
         }
         #endregion
 
