@@ -6,22 +6,20 @@ using Xunit;
 public class AgTests
 {
     [Theory]
-    [InlineData(2, "54.5", "45.0")]
-    [InlineData(3, "54.50", "45.00")]
-    public void Ag_istemcisiyle_degerler_gorunur_ve_test_akimi_yazilir(int hab, string vfloat, string idisch)
+    [InlineData(2, ".0")]
+    [InlineData(3, ".00")]
+    public void Ag_istemcisiyle_degerler_gorunur_ve_test_ayarlari_yazilir(int hab, string ondalik)
     {
         Redresor.Cihaz birim = Redresor.Cihaz.Oku(Hat.Ornek);
         birim.TcpBaslat(Redresor.Cihaz.TcpPort);
         using (Ekran ekran = new Ekran())
         {
             ekran.Baglan(hab, "127.0.0.1");
-            Assert.True(ekran.Bekle(() => ekran.Yazi("vfloat") == vfloat), ekran.Yazi("vfloat"));
+            Assert.True(ekran.Bekle(() => ekran.Yazi("vfloat") == "54.5" + ondalik.Substring(2)), ekran.Yazi("vfloat"));
             Assert.Equal("230.1", ekran.Hucre("dataGridView2", 0, 1));
             Assert.True(ekran.Gorunur("poweron") && ekran.Gorunur("batterymcbon"));
-            ekran.Yaz("textBox14", "45");
-            ekran.Tikla("idischset");
-            Assert.True(ekran.Bekle(() => ekran.Yazi("idisch") == idisch));
-            Assert.Equal(45, birim.Register[12]);
+            ekran.TestAyarla(ondalik);
+            Assert.Equal(new[] { 45, 20 }, new[] { birim.Register[12], birim.Register[14] });
             birim.Durdur();
         }
     }

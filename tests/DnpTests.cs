@@ -22,12 +22,7 @@ public class DnpTests
             Assert.True(ekran.Gorunur("poweron") && ekran.Gorunur("inputmcbon") && ekran.Gorunur("bit16_tr"));
             Assert.Equal(System.Drawing.Color.Yellow.ToArgb(), ekran.Renk("Led8"));
 
-            ekran.Yaz("textBox14", "45");
-            ekran.Tikla("idischset");
-            Assert.True(ekran.Bekle(() => ekran.Yazi("idisch") == "45.00"));
-            ekran.Yaz("textBox15", "20");
-            ekran.Tikla("dtmset");
-            Assert.True(ekran.Bekle(() => ekran.Yazi("dtm") == "20.00"));
+            ekran.TestAyarla(".00");
             ekran.Tikla("button2");
             Assert.True(ekran.Bekle(() => birim.Register[19] == 1));
             Assert.Equal(new[] { 45, 20 }, new[] { birim.Register[12], birim.Register[14] });

@@ -60,6 +60,20 @@ sealed class Ekran : IDisposable
         Tikla("baglan");
     }
 
+    /// <summary>
+    /// Sets the battery test current to 45 and its duration to 20 as a user does, and waits until
+    /// both come back on screen, shown with the given decimals.
+    /// </summary>
+    public void TestAyarla(string ondalik)
+    {
+        Yaz("textBox14", "45");
+        Tikla("idischset");
+        Xunit.Assert.True(Bekle(() => Yazi("idisch") == "45" + ondalik));
+        Yaz("textBox15", "20");
+        Tikla("dtmset");
+        Xunit.Assert.True(Bekle(() => Yazi("dtm") == "20" + ondalik));
+    }
+
     public bool Gorunur(string ad)
     {
         return Bul<Control>(ad).Visible;

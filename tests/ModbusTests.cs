@@ -58,12 +58,7 @@ public class ModbusTests
             ekran.Bekle(1500);
             Assert.Equal(30, birim.Register[12]);
 
-            ekran.Yaz("textBox14", "45");
-            ekran.Tikla("idischset");
-            Assert.True(ekran.Bekle(() => ekran.Yazi("idisch") == "45.0"));
-            ekran.Yaz("textBox15", "20");
-            ekran.Tikla("dtmset");
-            Assert.True(ekran.Bekle(() => ekran.Yazi("dtm") == "20.0"));
+            ekran.TestAyarla(".0");
             Assert.Equal(new[] { 45, 20 }, new[] { birim.Register[12], birim.Register[14] });
             birim.Durdur();
         }

@@ -17,12 +17,7 @@ public class SnmpTests
             Assert.True(ekran.Bekle(() => ekran.Hucre("dataGridView4", 0, 2) == "-12.5"));
             Assert.True(ekran.Bekle(() => ekran.Gorunur("inputmcbon") && ekran.Gorunur("bit16_tr")));
 
-            ekran.Yaz("textBox14", "45");
-            ekran.Tikla("idischset");
-            Assert.True(ekran.Bekle(() => ekran.Yazi("idisch") == "45.00"));
-            ekran.Yaz("textBox15", "20");
-            ekran.Tikla("dtmset");
-            Assert.True(ekran.Bekle(() => ekran.Yazi("dtm") == "20.00"));
+            ekran.TestAyarla(".00");
             Assert.Equal(new[] { 45, 20 }, new[] { birim.Register[12], birim.Register[14] });
             birim.Durdur();
         }
