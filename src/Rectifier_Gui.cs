@@ -86,7 +86,8 @@ namespace Rectifier
             dataGridView4.Rows.Add("Battery");
             comboBox1.SelectedIndex = 0;
 
-            // The language chosen last time, stored by INGILIZCE, TURKCE and RUSCA; English the first time.
+            // The language chosen last time, stored by INGILIZCE, TURKCE and RUSCA; English the
+            // first time.
             using (Microsoft.Win32.RegistryKey okukey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Dil\\Dil"))
             {
                 if (okukey != null)
