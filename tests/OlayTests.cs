@@ -88,9 +88,10 @@ public class OlayTests
             Assert.True(ekran.Bekle(() => ekran.Yazi("vfloat") == "54.50"));
             ekran.Tikla("readevent");
             ProgressBar cubuk = ekran.Bul<ProgressBar>("eventBar1");
-            Assert.True(ekran.Bekle(() => cubuk.Value == 4));
+            Assert.True(ekran.Bekle(() => Liste(ekran).Length == 3));
             Assert.True(ekran.Bekle(() => cubuk.Value == 0 && birim.Nokta(44) == 1));
             Assert.Equal(Kayitlar, Liste(ekran));
+            Assert.Equal(4, cubuk.Maximum);
             Assert.Equal("  LINE OK, IN ACCEPTABLE LIMITS", ekran.Bul<ListView>("listView2").Items[0].Text);
             birim.Durdur();
         }
