@@ -36,13 +36,14 @@ namespace Rectifier
             {
                 if (ayir.Length == 2)
                 {
-                    // A trailing '.' with an empty fraction skips this check. short.Parse("") in
-                    // the try below then throws, and the generic message is shown.
+                    // A trailing '.' with an empty fraction, or a fraction that is no short,
+                    // skips this check. short.Parse in the try below then throws, and the generic
+                    // message is shown.
                     if (ayir[1] != "")
                     {
                         // The fraction must parse to 9 or less. "12.10" is rejected, and "12.05"
                         // passes as 5.
-                        if (short.Parse(ayir[1]) > 9)
+                        if (short.TryParse(ayir[1], out short kesir) && kesir > 9)
                         {
                             if (dil == 1)
                                 MessageBox.Show(" unexpected value( use only a number after <.> )");
@@ -59,7 +60,7 @@ namespace Rectifier
                 try
                 {
                     if (ayir.Length == 2)
-                        sayi = short.Parse(ayir[1]) + short.Parse(ayir[0]);
+                        sayi = (int)Math.Round(short.Parse(ayir[0]) + short.Parse(ayir[1]) / 10.0, MidpointRounding.AwayFromZero);
                     else
                         sayi = short.Parse(ayir[0]);
                     // kontrol 1 makes the next tick send a write of verust/veralt to register
@@ -109,7 +110,7 @@ namespace Rectifier
                 {
                     if (ayir[1] != "")
                     {
-                        if (short.Parse(ayir[1]) > 9)
+                        if (short.TryParse(ayir[1], out short kesir) && kesir > 9)
                         {
                             if (dil == 1)
                                 MessageBox.Show(" unexpected value( use only a number after <.> )");
@@ -126,7 +127,7 @@ namespace Rectifier
                     // Same parsing rules as idischset_Click. Only the register (14) and the OID
                     // differ.
                     if (ayir.Length == 2)
-                        sayi = short.Parse(ayir[1]) + short.Parse(ayir[0]);
+                        sayi = (int)Math.Round(short.Parse(ayir[0]) + short.Parse(ayir[1]) / 10.0, MidpointRounding.AwayFromZero);
                     else
                         sayi = short.Parse(ayir[0]);
                     kontrol = 1;
@@ -767,6 +768,7 @@ namespace Rectifier
 
                 writekey.SetValue("Dil", dil);
             }
+            register2.Close();
             // Rows[0] must already exist in these grids, or the indexer throws.
             dataGridView3.Rows[0].Cells[0].Value = "Çıkış";
             dataGridView4.Rows[0].Cells[0].Value = "Akü";
@@ -839,6 +841,9 @@ namespace Rectifier
 
                 writekey.SetValue("Dil", dil);
             }
+            register2.Close();
+            dataGridView3.Rows[0].Cells[0].Value = "Output";
+            dataGridView4.Rows[0].Cells[0].Value = "Battery";
             dataGridView2.Columns[1].HeaderText = "Voltage (V)";
             dataGridView2.Columns[2].HeaderText = "Frequency (Hz)";
             dataGridView2.Columns[3].HeaderText = "Current (A)";
@@ -848,6 +853,47 @@ namespace Rectifier
             dataGridView4.Columns[2].HeaderText = "Current (A)";
             ColumnHeader columnHeader7 = new ColumnHeader();
             event_memory = "100";
+            textBox21.Text = "Float Charge";
+            textBox22.Text = "Boost Charge";
+            textBox23.Text = "Current Mode";
+            textBox24.Text = "Equalize Charge";
+            textBox25.Text = "Battery End";
+            textBox26.Text = "Battery Low";
+            textBox27.Text = "Battery Test Fail";
+            textBox28.Text = "Line Off";
+            textBox29.Text = "Fan Failure";
+            textBox30.Text = "Rect. High Volt.";
+            textBox31.Text = "Rect. Low Volt.";
+            textBox32.Text = "Overtemperature";
+            textBox33.Text = "Rectifier Failure";
+            groupBox5.Text = "Connection Settings";
+            groupBox16.Text = "Device On/Off";
+            groupBox4.Text = "General Status";
+            groupBox6.Text = "Time:";
+            groupBox7.Text = "Date:";
+            groupBox19.Text = "Event Log";
+            textBox16.Text = "Float Voltage:";
+            textBox17.Text = "Boost Voltage:";
+            textBox18.Text = "Equalize Voltage:";
+            textBox19.Text = "Float Current:";
+            textBox20.Text = "Boost Current:";
+            textBox34.Text = "Battery Current:";
+            textBox35.Text = "Output Current:";
+            textBox36.Text = "Boost Time:";
+            textBox37.Text = "Auto Battery Test:";
+            textBox38.Text = "Battery Test Mode:";
+            textBox39.Text = "Boost Mode:";
+            textBox40.Text = "Low Battery Limit:";
+            textBox41.Text = "Battery End Limit:";
+            textBox42.Text = "Test Current:";
+            textBox43.Text = "Test Duration (min):";
+            label50.Text = "Total Events";
+            label54.Text = "Hour";
+            label53.Text = "Minute";
+            label55.Text = "Day";
+            label57.Text = "Month";
+            label56.Text = "Year";
+            label2.Text = "Load";
             listView1.Clear();
             columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("Event Number", 90, HorizontalAlignment.Left);
@@ -865,6 +911,7 @@ namespace Rectifier
 
                 writekey.SetValue("Dil", dil);
             }
+            register2.Close();
             dataGridView3.Rows[0].Cells[0].Value = "Выход";
             dataGridView4.Rows[0].Cells[0].Value = "Батарея";
             dataGridView2.Columns[1].HeaderText = "              Напряжение (V)";
@@ -948,7 +995,7 @@ namespace Rectifier
                 try
                 {
                     if (ayir.Length == 2)
-                        sayi = short.Parse(ayir[1]) + short.Parse(ayir[0]);
+                        sayi = (int)Math.Round(short.Parse(ayir[0]) + short.Parse(ayir[1]) / 10.0, MidpointRounding.AwayFromZero);
                     else
                         sayi = short.Parse(ayir[0]);
                 }

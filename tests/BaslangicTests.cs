@@ -42,6 +42,7 @@ public class BaslangicTests
             Assert.Equal("Bağlantı Ayarı", ekran.Yazi("groupBox5"));
             ekran.Menu("englishToolStripMenuItem");
             Assert.Equal("Voltage (V)", ekran.Bul<DataGridView>("dataGridView2").Columns[1].HeaderText);
+            Assert.Equal(new[] { "Connection Settings", "Battery" }, new[] { ekran.Yazi("groupBox5"), ekran.Hucre("dataGridView4", 0, 0) });
         }
         using (Ekran ekran = new Ekran(0))
             Assert.Equal("Connection Settings", ekran.Yazi("groupBox5"));

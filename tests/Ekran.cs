@@ -61,15 +61,16 @@ sealed class Ekran : IDisposable
     }
 
     /// <summary>
-    /// Sets the battery test current to 45 and its duration to 20 as a user does, and waits until
-    /// both come back on screen, shown with the given decimals.
+    /// Sets the battery test current to 44.6 and its duration to 19.5 as a user does, and waits
+    /// until both come back on screen rounded to the unit's whole 45 and 20, with the given
+    /// decimals.
     /// </summary>
     public void TestAyarla(string ondalik)
     {
-        Yaz("textBox14", "45");
+        Yaz("textBox14", "44.6");
         Tikla("idischset");
         Xunit.Assert.True(Bekle(() => Yazi("idisch") == "45" + ondalik));
-        Yaz("textBox15", "20");
+        Yaz("textBox15", "19.5");
         Tikla("dtmset");
         Xunit.Assert.True(Bekle(() => Yazi("dtm") == "20" + ondalik));
     }

@@ -48,13 +48,15 @@ public class ModbusTests
             Redresor.Cihaz birim = hat.Birim();
             ekran.Baglan(1, hat.Uc1);
             Assert.True(ekran.Bekle(() => ekran.Yazi("idisch") == "30.0"));
-            foreach (string yanlis in new[] { "12,5", "1.2.3", "3.15" })
+            foreach (string yanlis in new[] { "12,5", "1.2.3", "3.15", "12.a" })
             {
                 ekran.Yaz("textBox14", yanlis);
                 ekran.Tikla("idischset");
             }
+            ekran.Yaz("textBox15", "1.x");
+            ekran.Tikla("dtmset");
             Assert.Equal(new[] { " unexpected value(dont use <,> use <.>)", " unexpected value(dont use <,> use <.>)",
-                                 " unexpected value( use only a number after <.> )" }, ekran.Mesajlar);
+                                 " unexpected value( use only a number after <.> )", " unexpected value ", " unexpected value " }, ekran.Mesajlar);
             ekran.Bekle(1500);
             Assert.Equal(30, birim.Register[12]);
 
