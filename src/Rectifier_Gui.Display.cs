@@ -25,52 +25,52 @@ namespace Rectifier
 
                 // Most registers hold tenths of a unit, so a raw 2185 is shown as "218.5".
                 // Math.Abs drops the sign, so only the magnitude is displayed.
-                sAsD = double.Parse((Data_Buffer[0] / 10.0f).ToString());
-                vfloat.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[0] / 10.0;
+                vfloat.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[1] / 10.0f).ToString());
-                vboost.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[1] / 10.0;
+                vboost.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[2] / 10.0f).ToString());
-                lowbat.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[2] / 10.0;
+                lowbat.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[3] / 10.0f).ToString());
-                vequalize.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[3] / 10.0;
+                vequalize.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[4] / 10.0f).ToString());
-                endbat.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[4] / 10.0;
+                endbat.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[5] / 10.0f).ToString());
-                ifloat.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[5] / 10.0;
+                ifloat.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[6] / 10.0f).ToString());
-                iboost.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[6] / 10.0;
+                iboost.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[7] / 10.0f).ToString());
-                ibattery.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[7] / 10.0;
+                ibattery.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[8] / 10.0f).ToString());
-                ioutput.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[8] / 10.0;
+                ioutput.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
                 // Registers 9, 11, 12 and 14 are not divided by ten. They are shown as whole
                 // numbers with ".0", so a raw 30 becomes "30.0".
-                sAsD = double.Parse(Data_Buffer[9].ToString());
-                bs.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[9];
+                bs.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[10] / 10.0f).ToString());
-                mbth.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[10] / 10.0;
+                mbth.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse(Data_Buffer[11].ToString());
-                bts.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[11];
+                bts.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse(Data_Buffer[12].ToString());
-                idisch.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[12];
+                idisch.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[13] / 10.0f).ToString());
-                btth.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[13] / 10.0;
+                btth.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse(Data_Buffer[14].ToString());
-                dtm.Text = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[14];
+                dtm.Text = String.Format("{0:0.0}", Math.Abs(deger));
 
                 // Clock fields are shown as they come, with no zero padding. Hour 9 and minute 5
                 // appear as "9 : 5".
@@ -87,42 +87,42 @@ namespace Rectifier
 
                 dataGridView2.Rows[1].Cells[2].Value = (Data_Buffer[25] / 10.0f).ToString();
 
-                sAsD = double.Parse((Data_Buffer[26] / 10.0f).ToString());
+                deger = Data_Buffer[26] / 10.0;
                 // a, b and c keep the raw value divided by 10, with no Math.Abs and no formatting.
                 // a1, b1 and c1 hold the same one-decimal text that goes into the grid cell.
-                a = Data_Buffer[26] / 10; a1 = String.Format("{0:0.0}", Math.Abs(sAsD));
-                dataGridView2.Rows[0].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                a = Data_Buffer[26] / 10; a1 = String.Format("{0:0.0}", Math.Abs(deger));
+                dataGridView2.Rows[0].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[27] / 10.0f).ToString());
-                b = Data_Buffer[27] / 10; b1 = String.Format("{0:0.0}", Math.Abs(sAsD));
-                dataGridView2.Rows[1].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[27] / 10.0;
+                b = Data_Buffer[27] / 10; b1 = String.Format("{0:0.0}", Math.Abs(deger));
+                dataGridView2.Rows[1].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[28] / 10.0f).ToString());
-                c = Data_Buffer[28] / 10; c1 = String.Format("{0:0.0}", Math.Abs(sAsD));
-                dataGridView2.Rows[2].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[28] / 10.0;
+                c = Data_Buffer[28] / 10; c1 = String.Format("{0:0.0}", Math.Abs(deger));
+                dataGridView2.Rows[2].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[29] / 10.0f).ToString());
-                dataGridView2.Rows[0].Cells[3].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[29] / 10.0;
+                dataGridView2.Rows[0].Cells[3].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[30] / 10.0f).ToString());
-                dataGridView2.Rows[1].Cells[3].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[30] / 10.0;
+                dataGridView2.Rows[1].Cells[3].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[31] / 10.0f).ToString());
-                dataGridView2.Rows[2].Cells[3].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[31] / 10.0;
+                dataGridView2.Rows[2].Cells[3].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[32] / 10.0f).ToString());
-                dataGridView4.Rows[0].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[32] / 10.0;
+                dataGridView4.Rows[0].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
                 // This is the only value here shown without Math.Abs, so a negative battery
                 // current keeps its minus sign.
-                sAsD = double.Parse((Battery_Current / 10.0f).ToString());
-                dataGridView4.Rows[0].Cells[2].Value = String.Format("{0:0.0}", sAsD);
+                deger = Battery_Current / 10.0;
+                dataGridView4.Rows[0].Cells[2].Value = String.Format("{0:0.0}", deger);
 
-                sAsD = double.Parse((Data_Buffer[34] / 10.0f).ToString());
-                dataGridView3.Rows[0].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[34] / 10.0;
+                dataGridView3.Rows[0].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
-                sAsD = double.Parse((Data_Buffer[35] / 10.0f).ToString());
-                dataGridView3.Rows[0].Cells[2].Value = String.Format("{0:0.0}", Math.Abs(sAsD));
+                deger = Data_Buffer[35] / 10.0;
+                dataGridView3.Rows[0].Cells[2].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
                 #endregion
 
@@ -152,7 +152,7 @@ namespace Rectifier
                 Total_event_number = Data_Buffer[50];
                 // The progress bar's maximum follows the device's total event count on every tick,
                 // plus one: the last record sets Value to total + 1, as in oku and okusnmp.
-                eventBar1.Maximum = (int)Data_Buffer[50] + 1;
+                eventBar1.Maximum = Data_Buffer[50] + 1;
 
                 event_number = Data_Buffer[51].ToString();
                 // event_num is the number of the record the device is presenting now. The log loop
@@ -203,7 +203,7 @@ namespace Rectifier
                     // mask of 0b1011 gives the texts for bits 0, 1 and 3, in that order.
                     for (int y = 0; y < 32; y++)
                     {
-                        if ((Relay_data[x] & (int)1) == (int)1)
+                        if ((Relay_data[x] & 1) == 1)
                         {
                             Relay_texts[x] += dry_contact(y);
                             relay_say = relay_say + 1;

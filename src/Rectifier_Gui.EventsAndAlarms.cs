@@ -623,10 +623,9 @@ namespace Rectifier
             snmpoid = "1.3.6.1.4.1.6347.1.1.19.0";
 
             // verust and veralt are the high and low bytes of a 16-bit value. For example, 300
-            // gives verust = 1 and veralt = 300 - 256 = 44; here both come out as 0. UInt16.Parse
-            // limits the value to 0 to 65535, so the quotient always fits in a byte.
-            verust = (byte)(UInt16.Parse("0") / 0x100);
-            veralt = (byte)(UInt16.Parse("0") - verust * 0x100);
+            // gives verust = 1 and veralt = 300 - 256 = 44; here the value is 0.
+            verust = 0;
+            veralt = 0;
 
             message[3] = 0x10;
 

@@ -193,11 +193,11 @@ namespace Rectifier
                     // high 0 and low 86, then the CRC in the last two bytes. bufferlength 8 has to
                     // match this layout.
                     message[0] = address;
-                    message[1] = Byte.Parse("3");
-                    message[2] = Byte.Parse("0");
-                    message[3] = Byte.Parse(ver.ToString());
-                    message[4] = Byte.Parse("0");
-                    message[5] = Byte.Parse(veri_sayisi.ToString());
+                    message[1] = 3;
+                    message[2] = 0;
+                    message[3] = (byte)ver;
+                    message[4] = 0;
+                    message[5] = (byte)veri_sayisi;
                     // crc_hesap fills CR, and CR is written into the last two slots of message.
                     // Every field must be set before this call.
                     crc_hesap(message, ref CR);
@@ -365,8 +365,8 @@ namespace Rectifier
                     // the value, come from the click handler that set kontrol to 1.
                     message[0] = address;
                     
-                    message[1] = Byte.Parse("6");
-                    message[2] = Byte.Parse("0");
+                    message[1] = 6;
+                    message[2] = 0;
                     message[4] = verust;
                     message[5] = veralt;
                     crc_hesap(message, ref CR);
@@ -549,11 +549,11 @@ namespace Rectifier
                 // bytes, two high/low value pairs, then the CRC. That is 13 bytes, matching
                 // bufferlength.
                 message2[0] = address;
-                message2[1] = Byte.Parse("16");
-                message2[2] = Byte.Parse("0");
-                message2[4] = Byte.Parse("0");
-                message2[5] = Byte.Parse("2");
-                message2[6] = Byte.Parse("4");
+                message2[1] = 16;
+                message2[2] = 0;
+                message2[4] = 0;
+                message2[5] = 2;
+                message2[6] = 4;
                 message2[7] = verust1;
                 message2[8] = veralt1;
                 message2[9] = verust2;
@@ -586,15 +586,15 @@ namespace Rectifier
                 snmpoid = "1.3.6.1.4.1.6347.1.1.19.0";
                 // The value 1 splits into verust 0 and veralt 1. In SNMP mode it is written to the
                 // same OID that deleteevent_Click writes 0 to.
-                verust = (byte)(ushort.Parse("1") / 256);
-                veralt = (byte)(ushort.Parse("1") - verust * 256);
+                verust = 0;
+                veralt = 1;
             }
             else
             {
                 if (hab == 2)
                     timer1.Interval = 200;
-                verust = (byte)(ushort.Parse("1") / 256);
-                veralt = (byte)(ushort.Parse("1") - verust * 256);
+                verust = 0;
+                veralt = 1;
                 // For transports other than SNMP, the staged write is followed directly by
                 // history().
                 history();
@@ -608,10 +608,8 @@ namespace Rectifier
             saveFileDialog1.DefaultExt = "txt";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                String text;
-                text = saveFileDialog1.FileName;
                 // File.CreateText overwrites an existing file of that name.
-                TextWriter tw = File.CreateText(text);
+                TextWriter tw = File.CreateText(saveFileDialog1.FileName);
                 for (int i = 0; i < Total_event_number; i++)
                 {
                     // One line per stored event: number, code, then day/month-hour:minute, with no
@@ -635,37 +633,30 @@ namespace Rectifier
             // ListView.Clear removes the columns as well as the items, so the headers are added
             // again in the current language.
             listView1.Clear();
-            ColumnHeader columnHeader7 = new ColumnHeader();
             if (dil == 1)
             {
                 listView1.Columns.Add("Event Number", 90, HorizontalAlignment.Left);
-                columnHeader7 = new ColumnHeader();
                 listView1.Columns.Add("Description", 250, HorizontalAlignment.Left);
-                columnHeader7 = new ColumnHeader();
                 listView1.Columns.Add("Date", 70, HorizontalAlignment.Left);
             }
             else if (dil == 2)
             {
                 listView1.Columns.Add("Olay Numarası", 90, HorizontalAlignment.Left);
-                columnHeader7 = new ColumnHeader();
                 listView1.Columns.Add("Tanım", 250, HorizontalAlignment.Left);
-                columnHeader7 = new ColumnHeader();
                 listView1.Columns.Add("Tarih", 70, HorizontalAlignment.Left);
             }
             else if (dil == 3)
             {
                 listView1.Columns.Add("номер события", 90, HorizontalAlignment.Left);
-                columnHeader7 = new ColumnHeader();
                 listView1.Columns.Add("описание", 250, HorizontalAlignment.Left);
-                columnHeader7 = new ColumnHeader();
                 listView1.Columns.Add("Дата", 70, HorizontalAlignment.Left);
             }
 
             kontrol = 1;
             snmpoid = "1.3.6.1.4.1.6347.1.1.19.0";
             // The value 0 goes to register 16 or to the same OID that readevent_Click writes 1 to.
-            verust = (byte)(ushort.Parse("0") / 256);
-            veralt = (byte)(ushort.Parse("0") - verust * 256);
+            verust = 0;
+            veralt = 0;
             message[3] = 16;
             if (hab == 2)
                 timer1.Interval = 400;
@@ -779,7 +770,6 @@ namespace Rectifier
             dataGridView3.Columns[2].HeaderText = "                     Akım (A)";
             dataGridView4.Columns[1].HeaderText = "                  Gerilim (V)";
             dataGridView4.Columns[2].HeaderText = "                     Akım (A)";
-            ColumnHeader columnHeader7 = new ColumnHeader();
             event_memory = "100";
             textBox21.Text = "Normal Şarj";
             textBox22.Text = "Hızlı Şarj";
@@ -824,11 +814,8 @@ namespace Rectifier
             label2.Text = "    Yük";
 
             listView1.Clear();
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("Olay Numarası", 90, HorizontalAlignment.Left);
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("Tanım", 250, HorizontalAlignment.Left);
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("Tarih", 70, HorizontalAlignment.Left);
 
         }
@@ -851,7 +838,6 @@ namespace Rectifier
             dataGridView3.Columns[2].HeaderText = "Current (A)";
             dataGridView4.Columns[1].HeaderText = "Voltage (V)";
             dataGridView4.Columns[2].HeaderText = "Current (A)";
-            ColumnHeader columnHeader7 = new ColumnHeader();
             event_memory = "100";
             textBox21.Text = "Float Charge";
             textBox22.Text = "Boost Charge";
@@ -895,11 +881,8 @@ namespace Rectifier
             label56.Text = "Year";
             label2.Text = "Load";
             listView1.Clear();
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("Event Number", 90, HorizontalAlignment.Left);
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("Description", 300, HorizontalAlignment.Left);
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("Date", 70, HorizontalAlignment.Left);
         }
         void RUSCA()
@@ -921,7 +904,6 @@ namespace Rectifier
             dataGridView3.Columns[2].HeaderText = "                      Ток (А)";
             dataGridView4.Columns[1].HeaderText = "               Напряжение (V)";
             dataGridView4.Columns[2].HeaderText = "                      Ток (А)";
-            ColumnHeader columnHeader7 = new ColumnHeader();
             event_memory = "100";
             // Only the Russian layout moves label15 and renames it.
             label15.Location = new System.Drawing.Point(5, 323);
@@ -968,11 +950,8 @@ namespace Rectifier
             label56.Text = "Год";
             label2.Text = "Нагрузка";
             listView1.Clear();
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("номер события", 90, HorizontalAlignment.Left);
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("описание", 170, HorizontalAlignment.Left);
-            columnHeader7 = new ColumnHeader();
             listView1.Columns.Add("Дата", 70, HorizontalAlignment.Left);
         }
 

@@ -30,7 +30,6 @@ namespace Rectifier
         byte[] data6 = new byte[18], data7 = new byte[18], data8 = new byte[18];
         int[] msgCRC = new int[2];
         int[] gelen = new int[136];
-        int[] gelen1;
         int bytes, dnpcrccon, sayici1, sayici2, sayici3;
 
         // SNMP: the socket, the request being built and the last reply.
@@ -65,7 +64,7 @@ namespace Rectifier
         int[] Relay_data = new int[8];
         string[] Relay_texts = new string[8];
         int relay_say, rec_on_off, led, kon, a, b, c;
-        double sAsD;
+        double deger;
         float vlowbat, vbatend;
         string a1, b1, c1, gun, ay, yil, saat, dakika;
         string yazi = "";
@@ -420,7 +419,7 @@ namespace Rectifier
                 packet[pos++] = 0x2b;
 
                 for (i = 2; i < miblen; i++)
-                    packet[pos++] = System.Convert.ToByte(mib[i]);
+                    packet[pos++] = mib[i];
 
                 packet[pos++] = 0x02;
 
@@ -520,7 +519,7 @@ namespace Rectifier
                             }
 
 
-                            got += 17 + 2; ;
+                            got += 17 + 2;
                         }
                     }
 
@@ -528,8 +527,7 @@ namespace Rectifier
                     // * 65536 + gelen[18].
                     if (ver == 10)
                     {
-                        gelen[17] *= 256;
-                        gelen[17] *= 256;
+                        gelen[17] *= 65536;
                         gelen[17] += gelen[18];
                         kon = gelen[17];
                     }
@@ -544,8 +542,8 @@ namespace Rectifier
                         {
                             kontrol = 1;
                             snmpoid = "1.3.6.1.4.1.6347.1.1.41.0";
-                            verust = (byte)((System.Convert.ToUInt16("0")) / 256);
-                            veralt = (byte)((System.Convert.ToUInt16(slave_id.Text)) - verust * 256);
+                            verust = 0;
+                            veralt = (byte)System.Convert.ToUInt16(slave_id.Text);
 
                         }
                     }
@@ -555,51 +553,51 @@ namespace Rectifier
                     rec_on_off = gelen[67];
 
                     // Values are in tenths. For example, 545 is shown as "54.50".
-                    sAsD = Double.Parse((gelen[0] / 10.00).ToString());
-                    this.vfloat.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[0] / 10.00;
+                    this.vfloat.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[1] / 10.00).ToString());
-                    this.vboost.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[1] / 10.00;
+                    this.vboost.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[2] / 10.00).ToString());
-                    this.lowbat.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[2] / 10.00;
+                    this.lowbat.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[3] / 10.00).ToString());
-                    this.ifloat.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[3] / 10.00;
+                    this.ifloat.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[4] / 10.00).ToString());
-                    this.iboost.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[4] / 10.00;
+                    this.iboost.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[5] / 10.00).ToString());
-                    this.ibattery.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[5] / 10.00;
+                    this.ibattery.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[6] / 10.00).ToString());
-                    this.ioutput.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[6] / 10.00;
+                    this.ioutput.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[7] / 10.00).ToString());
-                    this.mbth.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[7] / 10.00;
+                    this.mbth.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[8] / 10.00).ToString());
-                    this.btth.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[8] / 10.00;
+                    this.btth.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[9]).ToString());
-                    this.bts.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[9];
+                    this.bts.Text = string.Format("{0:0.00}", deger);
                     vlowbat = gelen[2] / 10f;
 
-                    sAsD = Double.Parse((gelen[10]).ToString());
-                    this.bs.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[10];
+                    this.bs.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[13] / 10.00).ToString());
-                    this.vequalize.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[13] / 10.00;
+                    this.vequalize.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[14] / 10.00).ToString());
-                    this.endbat.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[14] / 10.00;
+                    this.endbat.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[15]).ToString());
-                    this.idisch.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[15];
+                    this.idisch.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[16]).ToString());
-                    this.dtm.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[16];
+                    this.dtm.Text = string.Format("{0:0.00}", deger);
 
                     vbatend = gelen[14] / 10f;
 
@@ -613,22 +611,22 @@ namespace Rectifier
                     this.dateBox1.Text = gun + " / " + ay + " / " + yil;
 
                     this.dataGridView2.Rows[1].Cells[2].Value = ((gelen[25]) / 10.00).ToString();
-                    sAsD = Double.Parse((gelen[26] / 10.00).ToString());
-                    a = (gelen[26] / 10);
-                    a1 = ((gelen[26] / 10.00)).ToString();
+                    deger = gelen[26] / 10.00;
+                    a = gelen[26] / 10;
+                    a1 = (gelen[26] / 10.00).ToString();
                     this.dataGridView2.Rows[0].Cells[1].Value = a1;
 
                     // Integer division means only raw values from 10 to 4999 are shown; anything
                     // else leaves the previous cell value.
                     if (gelen[27] / 10 > 0 && gelen[27] / 10 < 500)
                     {
-                        sAsD = Double.Parse((gelen[27] / 10.00).ToString());
-                        this.dataGridView4.Rows[0].Cells[1].Value = string.Format("{0:0.00}", sAsD);
+                        deger = gelen[27] / 10.00;
+                        this.dataGridView4.Rows[0].Cells[1].Value = string.Format("{0:0.00}", deger);
                     }
                     if (gelen[28] / 10 > 0 && gelen[28] / 10 < 500)
                     {
-                        sAsD = Double.Parse((gelen[28] / 10.00).ToString());
-                        this.dataGridView3.Rows[0].Cells[1].Value = string.Format("{0:0.00}", sAsD);
+                        deger = gelen[28] / 10.00;
+                        this.dataGridView3.Rows[0].Cells[1].Value = string.Format("{0:0.00}", deger);
                     }
                     // Signed 16-bit combine, as in the serial path. For example, 255 and 246 give
                     // -10, shown as "-1.0". A zero high byte leaves the cell unchanged.
@@ -641,15 +639,15 @@ namespace Rectifier
                                 gelen[29] -= 256;
                                 gelen[29] *= 256;
                                 gelen[29] += snmpdata[batterysira];
-                                sAsD = Double.Parse((gelen[29] / 10.00).ToString());
-                                this.dataGridView4.Rows[0].Cells[2].Value = string.Format("{0:0.0}", sAsD);
+                                deger = gelen[29] / 10.00;
+                                this.dataGridView4.Rows[0].Cells[2].Value = string.Format("{0:0.0}", deger);
                             }
                             else
                             {
                                 gelen[29] *= 256;
                                 gelen[29] += snmpdata[batterysira];
-                                sAsD = Double.Parse((gelen[29] / 10.00).ToString());
-                                this.dataGridView4.Rows[0].Cells[2].Value = string.Format("{0:0.0}", sAsD);
+                                deger = gelen[29] / 10.00;
+                                this.dataGridView4.Rows[0].Cells[2].Value = string.Format("{0:0.0}", deger);
                             }
                         }
                     }
@@ -668,12 +666,11 @@ namespace Rectifier
 
 
 
-                    sAsD = Double.Parse((gelen[30] / 10.00).ToString());
-                    this.dataGridView3.Rows[0].Cells[2].Value = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[30] / 10.00;
+                    this.dataGridView3.Rows[0].Cells[2].Value = string.Format("{0:0.00}", deger);
                     if (ver == 30)
                     {
-                        gelen[31] *= 256;
-                        gelen[31] *= 256;
+                        gelen[31] *= 65536;
                         gelen[31] += gelen[32];
                         hata(gelen[31]);
                     }
@@ -695,33 +692,33 @@ namespace Rectifier
                         poweroff.Visible = true;
                         poweron.Visible = false;
                     }
-                    sAsD = Double.Parse((gelen[34] / 10.00).ToString());
-                    b = (gelen[34] / 10);
-                    b1 = ((gelen[34] / 10.00)).ToString();
-                    this.dataGridView2.Rows[1].Cells[1].Value = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[34] / 10.00;
+                    b = gelen[34] / 10;
+                    b1 = (gelen[34] / 10.00).ToString();
+                    this.dataGridView2.Rows[1].Cells[1].Value = string.Format("{0:0.00}", deger);
                     if (gelen[35] != 0)
                     {
-                        sAsD = Double.Parse((gelen[35] / 10.00).ToString());
-                        c = (gelen[35] / 10);
-                        c1 = ((gelen[35] / 10.00)).ToString();
-                        this.dataGridView2.Rows[2].Cells[1].Value = string.Format("{0:0.00}", sAsD);
+                        deger = gelen[35] / 10.00;
+                        c = gelen[35] / 10;
+                        c1 = (gelen[35] / 10.00).ToString();
+                        this.dataGridView2.Rows[2].Cells[1].Value = string.Format("{0:0.00}", deger);
                     }
 
-                    sAsD = Double.Parse((gelen[36] / 10.00).ToString());
-                    this.dataGridView2.Rows[0].Cells[3].Value = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[36] / 10.00;
+                    this.dataGridView2.Rows[0].Cells[3].Value = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[37] / 10.00).ToString());
-                    this.dataGridView2.Rows[1].Cells[3].Value = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[37] / 10.00;
+                    this.dataGridView2.Rows[1].Cells[3].Value = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[38] / 10.00).ToString());
-                    this.dataGridView2.Rows[2].Cells[3].Value = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[38] / 10.00;
+                    this.dataGridView2.Rows[2].Cells[3].Value = string.Format("{0:0.00}", deger);
 
                     this.txt_total_event.Text = gelen[43].ToString();
 
                     if (event_read == true)
                     {
                         Total_event_number = gelen[43];
-                        eventBar1.Maximum = (int)gelen[43] + 1;
+                        eventBar1.Maximum = gelen[43] + 1;
                         event_number = gelen[44].ToString();
                         event_num = int.Parse(event_number);
                         event_code = gelen[45].ToString();
@@ -763,8 +760,8 @@ namespace Rectifier
                                 timer1.Interval = 200;
                                 kontrol = 1;
                                 snmpoid = "1.3.6.1.4.1.6347.1.1.19.0";
-                                verust = (byte)((System.Convert.ToUInt16("0")) / 256);
-                                veralt = (byte)((System.Convert.ToUInt16("0")) - verust * 256);
+                                verust = 0;
+                                veralt = 0;
                             }
 
 
@@ -774,7 +771,7 @@ namespace Rectifier
                         {
                             liste();
                             hist = hist + 1;
-                            eventBar1.Value = (int)event_num + 1;
+                            eventBar1.Value = event_num + 1;
                             event_hour2[sayac] = event_hour;
                             event_minute2[sayac] = event_minute;
                             event_day2[sayac] = event_day;
@@ -862,7 +859,6 @@ namespace Rectifier
             // every such frame, so no value carries over from an earlier frame.
             if (bytes == 136)
             {
-                gelen1 = new int[bytes];
                 gelen = new int[bytes];
                 for (int j = 0; j < 136; j++)
                 {
@@ -994,7 +990,7 @@ namespace Rectifier
                         if (j != 26 && j != 27 && j != 44 && j != 45 && j != 62 && j != 63 && j != 80 && j != 81 && j != 98 && j != 99 && j != 116 && j != 117 && j != 134 && j != 135)
                         {
                             sayici1 = sayici1 + 1;
-                            gelen[sayici1] = int.Parse(data[j].ToString());
+                            gelen[sayici1] = data[j];
                         }
                     }
                     sayici1 = 0;
@@ -1032,15 +1028,13 @@ namespace Rectifier
 
                     // This must run after the 16-bit merge. It joins two words into one 32-bit
                     // value, with gelen[37] as the low word. For example, 1 and 2 give 1 * 65536 +
-                    // 2 = 65538. Multiplying by 256 twice is the same as multiplying by 65536.
-                    gelen[35] *= 256;
-                    gelen[35] *= 256;
+                    // 2 = 65538.
+                    gelen[35] *= 65536;
                     gelen[35] += gelen[37];
                     kon = gelen[35];
 
                     // Same 32-bit join, with gelen[65] as the low word. The result goes to hata.
-                    gelen[63] *= 256;
-                    gelen[63] *= 256;
+                    gelen[63] *= 65536;
                     gelen[63] += gelen[65];
                     hata(gelen[63]);
 
@@ -1051,53 +1045,53 @@ namespace Rectifier
 
 
 
-                    sAsD = Double.Parse((gelen[1] / 10.00).ToString());
-                    this.vfloat.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[1] / 10.00;
+                    this.vfloat.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[3] / 10.00).ToString());
-                    this.vboost.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[3] / 10.00;
+                    this.vboost.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[5] / 10.00).ToString());
-                    this.lowbat.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[5] / 10.00;
+                    this.lowbat.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[7] / 10.00).ToString());
-                    this.ifloat.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[7] / 10.00;
+                    this.ifloat.Text = string.Format("{0:0.00}", deger);
 
 
-                    sAsD = Double.Parse((gelen[9] / 10.00).ToString());
-                    this.iboost.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[9] / 10.00;
+                    this.iboost.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[11] / 10.00).ToString());
-                    this.ibattery.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[11] / 10.00;
+                    this.ibattery.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[13] / 10.00).ToString());
-                    this.ioutput.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[13] / 10.00;
+                    this.ioutput.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[15] / 10.00).ToString());
-                    this.mbth.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[15] / 10.00;
+                    this.mbth.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[17] / 10.00).ToString());
-                    this.btth.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[17] / 10.00;
+                    this.btth.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[19]).ToString());
-                    this.bts.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[19];
+                    this.bts.Text = string.Format("{0:0.00}", deger);
                     vlowbat = gelen[5] / 10f;
 
-                    sAsD = Double.Parse((gelen[21]).ToString());
-                    this.bs.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[21];
+                    this.bs.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[27] / 10.00).ToString());
-                    this.vequalize.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[27] / 10.00;
+                    this.vequalize.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[29] / 10.00).ToString());
-                    this.endbat.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[29] / 10.00;
+                    this.endbat.Text = string.Format("{0:0.00}", deger);
                     vbatend = gelen[29] / 10f;
 
-                    sAsD = Double.Parse((gelen[31]).ToString());
-                    this.idisch.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[31];
+                    this.idisch.Text = string.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[33]).ToString());
-                    this.dtm.Text = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[33];
+                    this.dtm.Text = string.Format("{0:0.00}", deger);
 
 
 
@@ -1111,21 +1105,21 @@ namespace Rectifier
 
 
                     this.dataGridView2.Rows[1].Cells[2].Value = ((gelen[51]) / 10.00).ToString();
-                    sAsD = Double.Parse((gelen[53] / 10.00).ToString());
-                    a = (gelen[53] / 10);
-                    a1 = String.Format("{0:0.0}", (gelen[53] / 10.00));
+                    deger = gelen[53] / 10.00;
+                    a = gelen[53] / 10;
+                    a1 = String.Format("{0:0.0}", gelen[53] / 10.00);
 
-                    this.dataGridView2.Rows[0].Cells[1].Value = String.Format("{0:0.0}", sAsD);
+                    this.dataGridView2.Rows[0].Cells[1].Value = String.Format("{0:0.0}", deger);
 
                     if (gelen[55] / 10 > 0 && gelen[55] / 10 < 500)
                     {
-                        sAsD = Double.Parse((gelen[55] / 10.00).ToString());
-                        this.dataGridView4.Rows[0].Cells[1].Value = string.Format("{0:0.00}", sAsD);
+                        deger = gelen[55] / 10.00;
+                        this.dataGridView4.Rows[0].Cells[1].Value = string.Format("{0:0.00}", deger);
                     }
                     if (gelen[57] / 10 > 0 && gelen[57] / 10 < 500)
                     {
-                        sAsD = Double.Parse((gelen[57] / 10.00).ToString());
-                        this.dataGridView3.Rows[0].Cells[1].Value = string.Format("{0:0.00}", sAsD);
+                        deger = gelen[57] / 10.00;
+                        this.dataGridView3.Rows[0].Cells[1].Value = string.Format("{0:0.00}", deger);
                     }
                     // The high byte is treated as two's complement so that negative readings work.
                     // For example, high 255 and low 246 give (255 - 256) * 256 + 246 = -10, shown
@@ -1136,15 +1130,15 @@ namespace Rectifier
                         gelen[59] -= 256;
                         gelen[59] *= 256;
                         gelen[59] += gelen[60];
-                        sAsD = Double.Parse((gelen[59] / 10.00).ToString());
-                        this.dataGridView4.Rows[0].Cells[2].Value = string.Format("{0:0.00}", sAsD);
+                        deger = gelen[59] / 10.00;
+                        this.dataGridView4.Rows[0].Cells[2].Value = string.Format("{0:0.00}", deger);
                     }
                     else
                     {
                         gelen[59] *= 256;
                         gelen[59] += gelen[60];
-                        sAsD = Double.Parse((gelen[59] / 10.00).ToString());
-                        this.dataGridView4.Rows[0].Cells[2].Value = string.Format("{0:0.00}", sAsD);
+                        deger = gelen[59] / 10.00;
+                        this.dataGridView4.Rows[0].Cells[2].Value = string.Format("{0:0.00}", deger);
                     }
 
 
@@ -1158,35 +1152,35 @@ namespace Rectifier
                         poweroff.Visible = true;
                         poweron.Visible = false;
                     }
-                    sAsD = Double.Parse((gelen[61] / 10.00).ToString());
+                    deger = gelen[61] / 10.00;
 
 
-                    this.dataGridView3.Rows[0].Cells[2].Value = string.Format("{0:0.00}", sAsD);
-
-
-
-                    sAsD = Double.Parse((gelen[69] / 10.00).ToString());
-                    b = (gelen[69] / 10);
-                    b1 = String.Format("{0:0.0}", (gelen[69] / 10.00));
-                    this.dataGridView2.Rows[1].Cells[1].Value = String.Format("{0:0.00}", (sAsD));
+                    this.dataGridView3.Rows[0].Cells[2].Value = string.Format("{0:0.00}", deger);
 
 
 
+                    deger = gelen[69] / 10.00;
+                    b = gelen[69] / 10;
+                    b1 = String.Format("{0:0.0}", gelen[69] / 10.00);
+                    this.dataGridView2.Rows[1].Cells[1].Value = String.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[71] / 10.00).ToString());
-                    c = (gelen[71] / 10);
-                    c1 = String.Format("{0:0.0}", (gelen[71] / 10.00));
-                    this.dataGridView2.Rows[2].Cells[1].Value = String.Format("{0:0.00}", (sAsD));
 
 
-                    sAsD = Double.Parse((gelen[73] / 10.00).ToString());
-                    this.dataGridView2.Rows[0].Cells[3].Value = string.Format("{0:0.00}", sAsD);
 
-                    sAsD = Double.Parse((gelen[75] / 10.00).ToString());
-                    this.dataGridView2.Rows[1].Cells[3].Value = string.Format("{0:0.00}", sAsD);
+                    deger = gelen[71] / 10.00;
+                    c = gelen[71] / 10;
+                    c1 = String.Format("{0:0.0}", gelen[71] / 10.00);
+                    this.dataGridView2.Rows[2].Cells[1].Value = String.Format("{0:0.00}", deger);
 
-                    sAsD = Double.Parse((gelen[77] / 10.00).ToString());
-                    this.dataGridView2.Rows[2].Cells[3].Value = string.Format("{0:0.00}", sAsD);
+
+                    deger = gelen[73] / 10.00;
+                    this.dataGridView2.Rows[0].Cells[3].Value = string.Format("{0:0.00}", deger);
+
+                    deger = gelen[75] / 10.00;
+                    this.dataGridView2.Rows[1].Cells[3].Value = string.Format("{0:0.00}", deger);
+
+                    deger = gelen[77] / 10.00;
+                    this.dataGridView2.Rows[2].Cells[3].Value = string.Format("{0:0.00}", deger);
 
                     this.txt_total_event.Text = gelen[87].ToString();
 
@@ -1245,7 +1239,7 @@ namespace Rectifier
                                 liste();
                                 hist = hist + 1;
 
-                                eventBar1.Value = (int)event_num + 1;
+                                eventBar1.Value = event_num + 1;
                                 okundu = 0;
                                 event_hour2[sayac] = event_hour;
                                 event_minute2[sayac] = event_minute;
