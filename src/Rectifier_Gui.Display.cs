@@ -88,17 +88,18 @@ namespace Rectifier
                 dataGridView2.Rows[1].Cells[2].Value = (Data_Buffer[25] / 10.0f).ToString();
 
                 deger = Data_Buffer[26] / 10.0;
-                // a, b and c keep the raw value divided by 10, with no Math.Abs and no formatting.
-                // a1, b1 and c1 hold the same one-decimal text that goes into the grid cell.
-                a = Data_Buffer[26] / 10; a1 = String.Format("{0:0.0}", Math.Abs(deger));
+                // vl1, vl2 and vl3 keep the raw value divided by 10, with no Math.Abs and no
+                // formatting. vl1_yazi, vl2_yazi and vl3_yazi hold the same one-decimal text that
+                // goes into the grid cell.
+                vl1 = Data_Buffer[26] / 10; vl1_yazi = String.Format("{0:0.0}", Math.Abs(deger));
                 dataGridView2.Rows[0].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
                 deger = Data_Buffer[27] / 10.0;
-                b = Data_Buffer[27] / 10; b1 = String.Format("{0:0.0}", Math.Abs(deger));
+                vl2 = Data_Buffer[27] / 10; vl2_yazi = String.Format("{0:0.0}", Math.Abs(deger));
                 dataGridView2.Rows[1].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
                 deger = Data_Buffer[28] / 10.0;
-                c = Data_Buffer[28] / 10; c1 = String.Format("{0:0.0}", Math.Abs(deger));
+                vl3 = Data_Buffer[28] / 10; vl3_yazi = String.Format("{0:0.0}", Math.Abs(deger));
                 dataGridView2.Rows[2].Cells[1].Value = String.Format("{0:0.0}", Math.Abs(deger));
 
                 deger = Data_Buffer[29] / 10.0;

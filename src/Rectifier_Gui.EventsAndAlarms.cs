@@ -8,7 +8,7 @@ namespace Rectifier
     public partial class Rectifier_Gui : Form
     {
         /// <summary>
-        /// event_code u seçili dildeki açıklamaya çevirip event_code2 ye yazar, degisken 1 ise satırı listview1 e ekler.
+        /// event_code u seçili dildeki açıklamaya çevirip event_code2 ye yazar, yoklama_basladi 1 ise satırı listview1 e ekler.
         /// </summary>
         private void liste()
         {
@@ -30,10 +30,10 @@ namespace Rectifier
                 if (event_code == "1")
                 {
                     dataListViewItem.SubItems.Add("Earth Leakage (+)");
-                    // event_code2 is written whether or not degisken is 1, so the array is filled
-                    // even when no row is shown. sayac must be a valid index into event_code2, or
-                    // this assignment throws IndexOutOfRangeException. If no code matches,
-                    // event_code2[sayac] keeps whatever it held before.
+                    // event_code2 is written whether or not yoklama_basladi is 1, so the array is
+                    // filled even when no row is shown. sayac must be a valid index into
+                    // event_code2, or this assignment throws IndexOutOfRangeException. If no code
+                    // matches, event_code2[sayac] keeps whatever it held before.
                     event_code2[sayac] = "Earth Leakage (+)";
                 }
                 else if (event_code == "2")
@@ -547,9 +547,9 @@ namespace Rectifier
 
             // When no branch above matched (an unknown code, or dil outside 1 to 3), no
             // description subitem was added. The date then becomes the second subitem and appears
-            // under the Description header. Only when degisken is 1 is the row added to the list;
-            // otherwise the item is built and dropped.
-            if (degisken == 1)
+            // under the Description header. Only when yoklama_basladi is 1 (polling has begun) is
+            // the row added to the list; otherwise the item is built and dropped.
+            if (yoklama_basladi == 1)
             {                
                 // The date is the day, month, hour and minute fields joined by hyphens, with no
                 // year; the text is used as the fields hold it. For example, "05", "03", "14",

@@ -162,7 +162,7 @@ namespace Rectifier
         /// </summary>
         private void timer1_Tick_1(object sender, EventArgs e)
         {
-            degisken = 1;
+            yoklama_basladi = 1;
             // These adjustments run before the dispatch below, so a hab 3 tick with no bytes
             // received, or the tenth counted hab 3 tick, already goes out as a kontrol 2 frame.
             // sayici3 is not reset here, so the count of 10 matches only once.
@@ -753,13 +753,13 @@ namespace Rectifier
             // The choice is stored as value "Dil" in subkey "Dil" under a key "Dil" in
             // HKEY_CURRENT_USER. CreateSubKey opens the key if it exists, so repeated switches
             // overwrite the value.
-            register2 = Registry.CurrentUser.CreateSubKey("Dil");
-            using (RegistryKey writekey = register2.CreateSubKey("Dil"))
+            dilkey = Registry.CurrentUser.CreateSubKey("Dil");
+            using (RegistryKey writekey = dilkey.CreateSubKey("Dil"))
             {
 
                 writekey.SetValue("Dil", dil);
             }
-            register2.Close();
+            dilkey.Close();
             // Rows[0] must already exist in these grids, or the indexer throws.
             dataGridView3.Rows[0].Cells[0].Value = "Çıkış";
             dataGridView4.Rows[0].Cells[0].Value = "Akü";
@@ -822,13 +822,13 @@ namespace Rectifier
         void INGILIZCE()
         {
             dil = 1;
-            register2 = Registry.CurrentUser.CreateSubKey("Dil");
-            using (RegistryKey writekey = register2.CreateSubKey("Dil"))
+            dilkey = Registry.CurrentUser.CreateSubKey("Dil");
+            using (RegistryKey writekey = dilkey.CreateSubKey("Dil"))
             {
 
                 writekey.SetValue("Dil", dil);
             }
-            register2.Close();
+            dilkey.Close();
             dataGridView3.Rows[0].Cells[0].Value = "Output";
             dataGridView4.Rows[0].Cells[0].Value = "Battery";
             dataGridView2.Columns[1].HeaderText = "Voltage (V)";
@@ -888,13 +888,13 @@ namespace Rectifier
         void RUSCA()
         {
             dil = 3;
-            register2 = Registry.CurrentUser.CreateSubKey("Dil");
-            using (RegistryKey writekey = register2.CreateSubKey("Dil"))
+            dilkey = Registry.CurrentUser.CreateSubKey("Dil");
+            using (RegistryKey writekey = dilkey.CreateSubKey("Dil"))
             {
 
                 writekey.SetValue("Dil", dil);
             }
-            register2.Close();
+            dilkey.Close();
             dataGridView3.Rows[0].Cells[0].Value = "Выход";
             dataGridView4.Rows[0].Cells[0].Value = "Батарея";
             dataGridView2.Columns[1].HeaderText = "              Напряжение (V)";
@@ -992,7 +992,7 @@ namespace Rectifier
 
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void Rectifier_Gui_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The serial port is closed only in hab 1, and only if it is open. The network client
             // is disconnected only in hab 2.

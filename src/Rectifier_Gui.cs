@@ -54,7 +54,7 @@ namespace Rectifier
         // The event log: the record asked for next, the one presented, and the records read.
         bool event_read;
         int hist = 1;
-        int sayac, event_num, Total_event_number, degisken;
+        int sayac, event_num, Total_event_number, yoklama_basladi;
         string event_number, event_code, event_value, event_day, event_month, event_hour, event_minute;
         string event_memory, Total_event_hafiza;
         string[] event_code2 = new string[2001], event_day2 = new string[2001], event_month2 = new string[2001];
@@ -63,15 +63,15 @@ namespace Rectifier
         // What the screen shows.
         int[] Relay_data = new int[8];
         string[] Relay_texts = new string[8];
-        int relay_say, rec_on_off, led, kon, a, b, c;
+        int relay_say, rec_on_off, led, kon, vl1, vl2, vl3;
         double deger;
         float vlowbat, vbatend;
-        string a1, b1, c1, gun, ay, yil, saat, dakika;
+        string vl1_yazi, vl2_yazi, vl3_yazi, gun, ay, yil, saat, dakika;
         string yazi = "";
         string[] ayir;
         int dil = 1;
         bool ilk = true;
-        Microsoft.Win32.RegistryKey register2;
+        Microsoft.Win32.RegistryKey dilkey;
 
         #endregion
 
@@ -137,7 +137,8 @@ namespace Rectifier
         }
 
         /// <summary>
-        /// Replies that come through the network client, handed on as fonk does for the serial line.
+        /// Replies that come through the network client, handed on as serialPort1_DataReceived does
+        /// for the serial line.
         /// </summary>
         private void istemci_MesajAlindi(object sender, ASMESLIB.MesajAlindiEventArgs e)
         {
@@ -612,9 +613,9 @@ namespace Rectifier
 
                     this.dataGridView2.Rows[1].Cells[2].Value = ((gelen[25]) / 10.00).ToString();
                     deger = gelen[26] / 10.00;
-                    a = gelen[26] / 10;
-                    a1 = (gelen[26] / 10.00).ToString();
-                    this.dataGridView2.Rows[0].Cells[1].Value = a1;
+                    vl1 = gelen[26] / 10;
+                    vl1_yazi = (gelen[26] / 10.00).ToString();
+                    this.dataGridView2.Rows[0].Cells[1].Value = vl1_yazi;
 
                     // Integer division means only raw values from 10 to 4999 are shown; anything
                     // else leaves the previous cell value.
@@ -693,14 +694,14 @@ namespace Rectifier
                         poweron.Visible = false;
                     }
                     deger = gelen[34] / 10.00;
-                    b = gelen[34] / 10;
-                    b1 = (gelen[34] / 10.00).ToString();
+                    vl2 = gelen[34] / 10;
+                    vl2_yazi = (gelen[34] / 10.00).ToString();
                     this.dataGridView2.Rows[1].Cells[1].Value = string.Format("{0:0.00}", deger);
                     if (gelen[35] != 0)
                     {
                         deger = gelen[35] / 10.00;
-                        c = gelen[35] / 10;
-                        c1 = (gelen[35] / 10.00).ToString();
+                        vl3 = gelen[35] / 10;
+                        vl3_yazi = (gelen[35] / 10.00).ToString();
                         this.dataGridView2.Rows[2].Cells[1].Value = string.Format("{0:0.00}", deger);
                     }
 
@@ -1106,8 +1107,8 @@ namespace Rectifier
 
                     this.dataGridView2.Rows[1].Cells[2].Value = ((gelen[51]) / 10.00).ToString();
                     deger = gelen[53] / 10.00;
-                    a = gelen[53] / 10;
-                    a1 = String.Format("{0:0.0}", gelen[53] / 10.00);
+                    vl1 = gelen[53] / 10;
+                    vl1_yazi = String.Format("{0:0.0}", gelen[53] / 10.00);
 
                     this.dataGridView2.Rows[0].Cells[1].Value = String.Format("{0:0.0}", deger);
 
@@ -1160,16 +1161,16 @@ namespace Rectifier
 
 
                     deger = gelen[69] / 10.00;
-                    b = gelen[69] / 10;
-                    b1 = String.Format("{0:0.0}", gelen[69] / 10.00);
+                    vl2 = gelen[69] / 10;
+                    vl2_yazi = String.Format("{0:0.0}", gelen[69] / 10.00);
                     this.dataGridView2.Rows[1].Cells[1].Value = String.Format("{0:0.00}", deger);
 
 
 
 
                     deger = gelen[71] / 10.00;
-                    c = gelen[71] / 10;
-                    c1 = String.Format("{0:0.0}", gelen[71] / 10.00);
+                    vl3 = gelen[71] / 10;
+                    vl3_yazi = String.Format("{0:0.0}", gelen[71] / 10.00);
                     this.dataGridView2.Rows[2].Cells[1].Value = String.Format("{0:0.00}", deger);
 
 
@@ -1268,7 +1269,7 @@ namespace Rectifier
         /// This handler runs on the serial port's worker thread. Invoke runs oku on the UI thread
         /// and blocks until it returns, so data is not replaced while oku reads it.
         /// </summary>
-        private void fonk(object sender, SerialDataReceivedEventArgs e)
+        private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
 
             try

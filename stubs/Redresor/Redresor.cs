@@ -225,7 +225,7 @@ namespace Redresor
             while (i + 15 < istek.Length)
             {
                 i++;
-                int degisken = Boy(istek, ref i) + i;
+                int degiskenSonu = Boy(istek, ref i) + i;
                 int oidBoyu = istek[i + 1];
                 int k = istek[i + oidBoyu];
                 byte[] oid = istek.Skip(i).Take(2 + oidBoyu).ToArray();
@@ -249,7 +249,7 @@ namespace Redresor
                     liste.Add((byte)vb.Count);
                     liste.AddRange(vb);
                 }
-                i = degisken;
+                i = degiskenSonu;
             }
             if (istek[pdu] == 0xA3)
             {
